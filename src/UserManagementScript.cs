@@ -38,7 +38,6 @@ public class UserManagementScript : BaseNetLogic
         // The user object is named after the given name, which is also the key passed to
         // ChangePassword and RemoveUser.
         var user = InformationModel.MakeObject<User>(name);
-        Session.ChangePassword(name, password, string.Empty);
         user.LocaleId = localeId;
 
 
@@ -50,6 +49,7 @@ public class UserManagementScript : BaseNetLogic
 
         // The user joins the project only once its NodeId is added under Users.
         users.Children.Add(user.NodeId);
+        Session.ChangePassword(name, password, string.Empty);
     }
 
 
