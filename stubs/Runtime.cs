@@ -17,8 +17,7 @@ namespace UAManagedCore
 
         public static int GetNamespaceIndex(string uri)
         {
-            lock (indices)
-                return indices.TryGetValue(uri, out var index) ? index : indices[uri] = indices.Count + 1;
+            return indices.TryGetValue(uri, out var index) ? index : indices[uri] = indices.Count + 1;
         }
     }
 
@@ -57,8 +56,7 @@ namespace UAManagedCore
         public static T MakeObject<T>(string browseName) where T : UAObject, new()
         {
             var node = new T { BrowseName = browseName, NodeId = new NodeId(0, Guid.NewGuid()) };
-            lock (Nodes)
-                Nodes[node.NodeId] = node;
+            Nodes[node.NodeId] = node;
             return node;
         }
     }
